@@ -1,0 +1,10 @@
+namespace Valvidor.Personas.ClienteGrpc.Prospecto.Comandos
+{
+   /// <summary>
+   /// Holds only a prospect id.
+   /// </summary>
+   public class ProspectoCommand
+   {
+      public Guid Id { get; set; }
+   }
+}
