@@ -45,7 +45,7 @@ public class PersonaDTO
     public int CantidadReinicios { get; set; }
     public List<ProductoPersonaDTO> Productos { get; set; }
     public string VerificacionDocumentosId { get; set; }
-    public Direccion Direccion { get; set; }
+    public DireccionResponse Direccion { get; set; }
     public string FotoSelfieUrl { get; set; }
     public string NombreCompleto { get; set; }
     public string Nivel { get; set; }

@@ -1,8 +1,6 @@
 using System.Threading.Tasks;
 using Valvidor.Personas.ClienteGrpc.DTO;
 using System;
-using Valvidor.Personas.Domain.Persona.Dto;
-using Valvidor.Personas.Domain.Prospecto.Dto;
 using Valvidor.Personas.ClienteGrpc.Comandos;
 
 namespace Valvidor.Personas.ClienteGrpc.Wrapper;

@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using Valvidor.Personas.ClienteGrpc.DTO;
 using System;
-using Valvidor.Personas.Domain.Prospecto.Dto;
+using ParametroAnalisisRiesgoDTO = Valvidor.Personas.ClienteGrpc.Prospecto.DTO.ParametroAnalisisRiesgoDTO;
 using Valvidor.Personas.ClienteGrpc.Comandos;
 
 namespace Valvidor.Personas.ClienteGrpc.Wrapper;

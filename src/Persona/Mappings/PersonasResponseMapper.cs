@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Valvidor.Personas.ClienteGrpc.Persona.DTO;
 using Valvidor.Personas.Domain.PersonaContext.Dto;
+using ActualizarCelularDTO = Valvidor.Personas.ClienteGrpc.Persona.DTO.ActualizarCelularDTO;
 
 namespace Valvidor.Personas.ClienteGrpc.Persona.Mappings;
 

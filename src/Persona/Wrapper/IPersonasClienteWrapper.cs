@@ -2,6 +2,7 @@ using Valvidor.Personas.ClienteGrpc.Persona.Comandos;
 using Valvidor.Personas.ClienteGrpc.Persona.DTO;
 using Valvidor.Personas.Domain.PersonaContext.Dto;
 using Valvidor.Comun.Filtros;
+using ActualizarCelularDTO = Valvidor.Personas.ClienteGrpc.Persona.DTO.ActualizarCelularDTO;
 
 namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 {

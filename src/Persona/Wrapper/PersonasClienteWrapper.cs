@@ -4,7 +4,8 @@ using Valvidor.Personas.ClienteGrpc.Persona.Comandos;
 using Valvidor.Personas.ClienteGrpc.Persona.DTO;
 using Valvidor.Personas.ClienteGrpc.Persona.Mappings;
 using Valvidor.Personas.Domain.PersonaContext.Dto;
-using static Valvidor.Personas.ClienteGrpc.ServicioPersonas;
+using static Valvidor.Personas.ServicioPersonas;
+using ActualizarCelularDTO = Valvidor.Personas.ClienteGrpc.Persona.DTO.ActualizarCelularDTO;
 
 namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 {

@@ -13,6 +13,7 @@ namespace Valvidor.Personas.ClienteGrpc.Prospecto.Wrapper
         Task<ActualizarCorreoElectronicoProspectoDTO> ActualizarCorreoElectronicoProspecto(ActualizarCorreoElectronicoProspectoCommand command);
         Task<ActualizarDatosComplementariosProspectoDTO> ActualizarDatosComplementarios(ActualizarDatosComplementariosCommand command);
         Task<ActualizarDireccionProspectoDTO> ActualizarDireccionProspecto(ActualizarDireccionCommand command);
+        Task<AprobarValidacionPendienteProspectoDTO> AprobarValidacionPendiente(AprobarProspectoPendienteValidacionCommand command);
         Task<ActualizarPreguntaDeSeguridadProspectoDTO> ActualizarPreguntaDeSeguridad(ActualizarPreguntaDeSeguridadCommand command);
         Task<AutorizarTratamientoDatosProspectoDTO> AutorizarTratamientoDatos(AutorizarTratamientoDatosCommand command);
         Task<AutorizaCentralesDeRiesgoProspectoDTO> AutorizaCentralesDeRiesgo(AutorizaCentralesDeRiesgoCommand command);
@@ -25,6 +26,7 @@ namespace Valvidor.Personas.ClienteGrpc.Prospecto.Wrapper
         Task<EstadoDocumentosProspectoDTO> ObtenerEstadoDocumentos(Guid prospectoId);
         Task<PreguntasDeSeguridadDTO> ObtenerPreguntasDeSeguridad(Guid prospectoId);
         Task<bool> ReiniciarProspecto(ReiniciarProspectoCommand command);
+        Task<EstadoProspectoDTO> SeleccionarResultadoIdentificacion(SeleccionarResultadoIdentificacionCommand command);
         Task<ParametroAnalisisRiesgoDTO> ObtenerParametrosAnalisis(Guid prospectoId);
         Task<bool> ActualizarResultadoAnalisisDocumentos(Guid prospectoId);
         Task<bool> NuevoProspectoReferido(NuevoProspectoReferidoCommand command);

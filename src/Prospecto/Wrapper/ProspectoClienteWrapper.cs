@@ -1,12 +1,10 @@
-namespace Valvidor.Personas.ClienteGrpc.Wrapper;
+namespace Valvidor.Personas.ClienteGrpc.Prospecto.Wrapper;
 
 using Google.Protobuf.WellKnownTypes;
-using Grpc.Net.Client;
 using System.Threading.Tasks;
 using Valvidor.Personas.ClienteGrpc.Prospecto.Comandos;
 using Valvidor.Personas.ClienteGrpc.Prospecto.DTO;
 using Valvidor.Personas.ClienteGrpc.Prospecto.Mappings;
-using Valvidor.Personas.ClienteGrpc.Prospecto.Wrapper;
 
 /// <summary>
 /// Wraps the generated gRPC client for the applicant service. Each method turns a command or id
@@ -18,12 +16,12 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
     private readonly ServicioProspecto.ServicioProspectoClient _prospecto;
 
     /// <summary>
-    /// The channel is owned by the caller. Building the generated client on it is cheap, and
-    /// disposing the channel breaks every call made through this wrapper.
+    /// The generated client is passed in rather than built here, so its channel, lifetime and the
+    /// address it targets belong to whoever creates it (AddPersonaServiceClient registers it).
     /// </summary>
-    public ProspectoClienteWrapper(GrpcChannel channel)
+    public ProspectoClienteWrapper(ServicioProspecto.ServicioProspectoClient cliente)
     {
-        this._prospecto = new ServicioProspecto.ServicioProspectoClient(channel);
+        this._prospecto = cliente;
     }
 
     /// <summary>
@@ -145,7 +143,7 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
         return ProspectoResponseMapper.Map<AutorizaCentralesDeRiesgoProspectoDTO>(result);
     }
 
-    public async Task<BuscarProspectoPorNumeroCelularDTO> BuscarProspectoPorNumeroCelular(BuscarProspectoPorNumeroCelularCommand command)
+    public async Task<ProspectoDTO> BuscarProspectoPorNumeroCelular(BuscarProspectoPorNumeroCelularCommand command)
     {
         // Lookup is by phone number alone, with no applicant id. The number is passed through
         // without normalising, so its format must match what the service stores.
@@ -155,7 +153,7 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
         };
 
         var result = await _prospecto.BuscarProspectoPorNumeroCelularAsync(request);
-        return ProspectoResponseMapper.Map<BuscarProspectoPorNumeroCelularDTO>(result);
+        return ProspectoResponseMapper.Map<ProspectoDTO>(result);
     }
 
     public async Task<CrearProspectoCentralesAutorizadosProspectoDTO> CrearProspectoCentralesAutorizados(CrearProspectoCentralesAutorizadosCommand command)
@@ -204,18 +202,6 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
         return result.ProspectoReiniciado;
     }
 
-    public async Task<bool> ResultadoAnalisisImagen(Guid prospectoId)
-    {
-        var request = new ResultadoAnalisisImagenRequest
-        {
-            ProspectoId = prospectoId.ToString()
-        };
-
-        var result = await _prospecto.ResultadoAnalisisImagenAsync(request);
-        // The reply is reduced to a single bool, and the other reply fields are dropped.
-        return result.ResultadoAnalisis;
-    }
-
     public async Task<EstadoProspectoDTO> SeleccionarResultadoIdentificacion(SeleccionarResultadoIdentificacionCommand command)
     {
         var request = new SeleccionarResultadoIdentificacionRequest
@@ -229,27 +215,25 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
     }
 
     /// <summary>
-    /// When finalizar is true, the service is told this report closes the document analysis for the
-    /// given check id.
+    /// The service reads the result of the document analysis it holds for the prospect; only its
+    /// flag comes back.
     /// </summary>
-    public async Task<bool> ReportarResultadoAnalisisDocumentos(Guid prospectoId, string verificacionId, bool finalizar)
+    public async Task<bool> ActualizarResultadoAnalisisDocumentos(Guid prospectoId)
     {
-        var request = new ReportarResultadoAnalisisDocumentosRequest
+        var request = new ActualizarResultadoAnalisisDocumentosRequest
         {
-            Finalizar = finalizar,
-            ProspectoId = prospectoId.ToString(),
-            VerificacionId = verificacionId
+            ProspectoId = prospectoId.ToString()
         };
 
-        var result = await _prospecto.ReportarResultadoAnalisisDocumentosAsync(request);
+        var result = await _prospecto.ActualizarResultadoAnalisisDocumentosAsync(request);
         return result.Actualizado;
     }
 
-    public async Task<ParametroAnalisisRiesgoDTO> ObtenerParametrosAnalisis(string numeroCelular)
+    public async Task<ParametroAnalisisRiesgoDTO> ObtenerParametrosAnalisis(Guid prospectoId)
     {
         var request = new ObtenerParametrosAnalisisRequest
         {
-            NumeroCelular = numeroCelular,
+            ProspectoId = prospectoId.ToString(),
         };
 
         var result = await _prospecto.ObtenerParametrosAnalisisAsync(request);
@@ -280,19 +264,8 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
             ProspectoId = command.ProspectoId.ToString()
         };
 
-
-        // The reply is mapped by hand here rather than through ProspectoResponseMapper. Only the
-        // five fields below are filled, and the rest of ProspectoDTO keeps its defaults.
         var result = await _prospecto.ActualizarNumeroCelularProspectoDuplicadoAsync(request);
-
-        return new()
-        {
-            EsReferido = result.EsReferido,
-            EstadoProspecto = result.EstadoProspecto,
-            Id = Guid.Parse(result.Id),
-            Identificacion = result.Identificacion,
-            IdentificacionIngresada = result.IdentificacionIngresada
-        };
+        return ProspectoResponseMapper.Map<ProspectoDTO>(result);
     }
 
     public async Task<bool> ActualizarNumeroCelularProspecto(ActualizarNumeroCelularProspectoCommand command)
@@ -305,5 +278,92 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
 
         var result = await _prospecto.ActualizarNumeroCelularProspectoAsync(request);
         return result.Data;
+    }
+
+    public async Task<bool> ActualizarFotoFrontal(Guid prospectoId, string urlImagenWhatsapp)
+    {
+        var request = new ActualizarFotoProspectoRequest
+        {
+            ProspectoId = prospectoId.ToString(),
+            UrlFotoWhatsapp = urlImagenWhatsapp
+        };
+
+        var result = await _prospecto.ActualizarFotoFrontalProspectoAsync(request);
+        return result.Actualizado;
+    }
+
+    public async Task<bool> ActualizarFotoPosterior(Guid prospectoId, string urlImagenWhatsapp)
+    {
+        var request = new ActualizarFotoProspectoRequest
+        {
+            ProspectoId = prospectoId.ToString(),
+            UrlFotoWhatsapp = urlImagenWhatsapp
+        };
+
+        var result = await _prospecto.ActualizarFotoPosteriorProspectoAsync(request);
+        return result.Actualizado;
+    }
+
+    public async Task<ActualizarCumplimientosDTO> ActualizarCumplimientos(ActualizarCumplimientosCommand command)
+    {
+        var request = new ActualizarCumplimientosRequest
+        {
+            ProspectoId = command.ProspectoId.ToString(),
+            EstadoCivil = command.EstadoCivil,
+            SituacionLaboral = command.SituacionLaboral,
+            IngresosMensuales = command.IngresosMensuales,
+            ProfesionOcupacion = command.ProfesionOcupacion,
+            NombreReferencia1 = command.NombreReferencia1,
+            NumeroTelefonico1 = command.NumeroTelefonico1,
+            ParentescoReferencia1 = command.ParentescoReferencia1,
+            NombreReferencia2 = command.NombreReferencia2,
+            NumeroTelefonico2 = command.NumeroTelefonico2,
+            ParentescoReferencia2 = command.ParentescoReferencia2
+        };
+
+        var result = await _prospecto.ActualizarCumplimientosAsync(request);
+        return ProspectoResponseMapper.Map<ActualizarCumplimientosDTO>(result);
+    }
+
+    /// <summary>
+    /// The request carries either the address or the token of an earlier send, never both: with a
+    /// TokenId the service sends a new code under that same token. The token id comes back.
+    /// </summary>
+    public async Task<string> EnviarOtpValidacionCorreo(EnviarOtpValidacionCorreoCommand command)
+    {
+        var request = new EnviarOtpValidacionCorreoRequest
+        {
+            ProspectoId = command.ProspectoId.ToString()
+        };
+        if (string.IsNullOrEmpty(command.TokenId))
+            request.CorreoElectronico = command.CorreoElectronico;
+        else
+            request.TokenId = command.TokenId;
+
+        var result = await _prospecto.EnviarOtpValidacionCorreoAsync(request);
+        return result.TokenId;
+    }
+
+    public async Task<AprobarRechazadoCentralesDTO> AprobarRechazadoCentrales(Guid prospectoId, string usuarioValvidor)
+    {
+        var request = new AprobarRechazadoCentralesRequest
+        {
+            ProspectoId = prospectoId.ToString(),
+            UsuarioValvidor = usuarioValvidor
+        };
+
+        var result = await _prospecto.AprobarRechazadoCentralesAsync(request);
+        return ProspectoResponseMapper.Map<AprobarRechazadoCentralesDTO>(result);
+    }
+
+    public async Task<string> ObtenerUrlSesionDidit(Guid prospectoId)
+    {
+        var request = new ObtenerUrlSesionDiditRequest
+        {
+            ProspectoId = prospectoId.ToString()
+        };
+
+        var result = await _prospecto.ObtenerUrlSesionDiditAsync(request);
+        return result.Url;
     }
 }

@@ -1,7 +1,6 @@
-using Valvidor.Personas.ClienteGrpc.DTO;
-using Valvidor.Personas.Domain.Prospecto.Dto;
+using Valvidor.Personas.ClienteGrpc.Prospecto.DTO;
 
-namespace Valvidor.Personas.ClienteGrpc.Mappings
+namespace Valvidor.Personas.ClienteGrpc.Prospecto.Mappings
 {
     public class ProspectoResponseMapper
     {
@@ -18,11 +17,18 @@ namespace Valvidor.Personas.ClienteGrpc.Mappings
                 EsReferido = response.EsReferido,
                 EstadoProspecto = response.EstadoProspecto,
                 Identificacion = response.Identificacion,
-                IdentificacionIngresada = response.IdentificacionIngresada
+                IdentificacionIngresada = response.IdentificacionIngresada,
+                ResultadoConsultaRiesgo = response.ResultadoConsultaRiesgo,
+                ComentariosRiesgo = response.ComentariosRiesgo,
+                ComentariosAnalisisDocumentos = response.ComentariosAnalisisDocumentos.ToList(),
+                FotoFrontalUrl = response.FotoFrontalUrl,
+                FotoPosteriorUrl = response.FotoPosteriorUrl,
+                SelfieUrl = response.SelfieUrl,
+                NumeroCelular = response.NumeroCelular
             };
         }
 
-        public static ActualizarCorreoElectronicoProspectoDTO Map<T>(ActualizarCorreoElectronicoResponse response)
+        public static ActualizarCorreoElectronicoProspectoDTO Map<T>(ActualizarCorreoElectronicoProspectoResponse response)
         {
             return new ActualizarCorreoElectronicoProspectoDTO
             {
@@ -36,7 +42,9 @@ namespace Valvidor.Personas.ClienteGrpc.Mappings
             {
                 Cupo = (decimal)response.Cupo,
                 EstadoProspecto = response.Estado,
-                ResultadoConsultaRiesgo = response.ResultadoConsultaRiesgo
+                ResultadoConsultaRiesgo = response.ResultadoConsultaRiesgo,
+                Nombre = response.Nombre,
+                Clasificacion = response.Clasificacion
             };
         }
 
@@ -77,19 +85,6 @@ namespace Valvidor.Personas.ClienteGrpc.Mappings
             return new AutorizaCentralesDeRiesgoProspectoDTO
             {
                 EstadoPropecto = response.EstadoProspecto,
-            };
-        }
-
-        /// <summary>
-        /// The caller must supply a ProspectoId that parses as a GUID, or Guid.Parse throws.
-        /// </summary>
-        public static BuscarProspectoPorNumeroCelularDTO Map<T>(BuscarProspectoPorNumeroCelularResponse response)
-        {
-            return new BuscarProspectoPorNumeroCelularDTO
-            {
-                EstadoProspecto = response.EstadoProspecto,
-                EsReferido = response.EsReferido,
-                ProspectoId = Guid.Parse(response.ProspectoId),
             };
         }
 
@@ -146,16 +141,33 @@ namespace Valvidor.Personas.ClienteGrpc.Mappings
         }
 
         /// <summary>
-        /// MerchantId from the reply is stored as FlowClienteId in the DTO.
+        /// The caller must supply a ProspectoId that parses as a GUID, or Guid.Parse throws.
         /// </summary>
-        public static ParametroAnalisisRiesgoDTO Map<T>(ObtenerParemetrosAnalisisResponse response)
+        public static ParametroAnalisisRiesgoDTO Map<T>(ObtenerParametrosAnalisisResponse response)
         {
             return new ParametroAnalisisRiesgoDTO
             {
                 EstadoProspecto = response.EstadoProspecto,
-                FlowClienteId = response.MerchantId,
-                FlowId = response.FlowId,
+                IdentificacionIngresada = response.IdentificacionIngresada,
+                NumeroCelular = response.NumeroCelular,
+                EsNuevoEnrolamiento = response.EsNuevoEnrolamiento,
                 ProspectoId = Guid.Parse(response.ProspectoId),
+            };
+        }
+
+        public static ActualizarCumplimientosDTO Map<T>(ActualizarCumplimientosResponse response)
+        {
+            return new ActualizarCumplimientosDTO
+            {
+                EstadoPropecto = response.EstadoProspecto
+            };
+        }
+
+        public static AprobarRechazadoCentralesDTO Map<T>(AprobarRechazadoCentralesResponse response)
+        {
+            return new AprobarRechazadoCentralesDTO
+            {
+                EstadoPropecto = response.EstadoProspecto
             };
         }
     }
