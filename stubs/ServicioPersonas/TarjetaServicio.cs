@@ -124,6 +124,10 @@ public class TarjetaServicio(Almacen almacen) : ServicioTarjeta.ServicioTarjetaB
         => Cambiar<CambiarPinValidandoOtpResponse>(request.PersonaId, (billetera, _) =>
             OtpValido(request.PersonaId, request.TokenId, request.Otp) && CambiarPin(billetera, request.NuevoPin));
 
+    /// <summary>Las transacciones de la tarjeta ya son los movimientos de la billetera: basta con que haya tarjeta.</summary>
+    public override Task<SincronizarTransaccionesTarjetaResponse> SincronizarTransaccionesTarjeta(SincronizarTransaccionesTarjetaRequest request, ServerCallContext context)
+        => Cambiar<SincronizarTransaccionesTarjetaResponse>(request.PersonaId, (_, _) => true);
+
     /// <summary>Tres intentos fallidos bloquean el PIN hasta DesbloquearPin.</summary>
     public override Task<VerificarPinTarjetaResponse> VerificarPinTarjeta(VerificarPinTarjetaRequest request, ServerCallContext context)
         => Cambiar<VerificarPinTarjetaResponse>(request.PersonaId, (billetera, _) =>

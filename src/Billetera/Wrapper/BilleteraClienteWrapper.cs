@@ -38,17 +38,26 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
     }
 
     /// <summary>
-    /// Only the merchant and process codes are sent; the command's amount, date, card and
-    /// identifiers are not copied into this request.
+    /// Every field of the command is sent; the card goes in TarjetaId, and the funds reach the wallet
+    /// that card belongs to.
     /// </summary>
     public async Task<bool> AgregarFondosBilletera(TransaccionesBilleteraCommand command, string origen)
     {
         var request = new AgregarFondosBilleteraRequest
         {
+            Tipo = command.Tipo,
+            TarjetaId = command.TargetaId,
+            CodigoProceso = command.CodigoProceso,
+            ImporteTransaccion = (double)command.ImporteTransaccion,
+            FechaHoraTransaccion = command.FechaHoraTransaccion.ToString("o"),
+            NumeroIdentificativoTransaccion = command.NumeroIdentificativoTransaccion,
             CodigoActividadEstablecimiento = command.CodigoActividadEstablecimiento,
             CodigoPaisAdquirente = command.CodigoPaisAdquirente,
-            CodigoProceso = command.CodigoProceso,
+            NumeroAutorizacion = command.NumeroAutorizacion,
+            TerminalId = command.TerminalId,
             Comercio = command.Comercio,
+            IdentificadorComercio = command.IdentificadorComercio,
+            Descripcion = command.Descripcion,
             Origen = origen
         };
 
@@ -96,11 +105,11 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
 
     public async Task<bool> DebitarFondos(TransaccionesBilleteraCommand command, string origen)
     {
-        // Unlike the denied-transaction request, the card id is not copied here, and the origin
-        // goes into OriginDebitarFondo.
+        // The card names the wallet to debit, and the origin goes into OriginDebitarFondo.
         var request = new DebitarFondosRequest
         {
             Tipo = command.Tipo,
+            TarjetaId = command.TargetaId,
             CodigoProceso = command.CodigoProceso,
             ImporteTransaccion = (double)command.ImporteTransaccion,
             FechaHoraTransaccion = command.FechaHoraTransaccion.ToString("o"),

@@ -85,7 +85,7 @@ public static class PersonasResponseMapper
                 Tarjeta = response.Billetera.Tarjeta == null ? null : new TarjetaDTO
                 {
                     EsFisica = response.Billetera.Tarjeta.EsFisica,
-                    EstaActiva = response.Billetera.Tarjeta.EsFisica,
+                    EstaActiva = response.Billetera.Tarjeta.EstaActiva,
                     Estado = response.Billetera.Tarjeta.Estado,
                     RequiereCambioPin = response.Billetera.Tarjeta.RequiereCambioPin,
                     DireccionEntrega = new DireccionDTO

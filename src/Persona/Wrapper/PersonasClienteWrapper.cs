@@ -426,18 +426,20 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 
         public async Task<bool> ActualizarKycPersona(ActualizarKycPersonaCommand command)
         {
+            // A KYC answer the caller leaves null goes as an empty string: protobuf strings take no
+            // null.
             var request = new ActualizarKycPersonaRequest
             {
                 PersonaId = command.PersonaId.ToString(),
-                Linea1 = command.Linea1,
-                Linea2 = command.Linea2,
-                Provincia = command.Provincia,
-                Ciudad = command.Ciudad,
-                DetalleLugar = command.DetalleLugar,
-                EstadoCivil = command.EstadoCivil,
-                SituacionLaboral = command.SituacionLaboral,
-                IngresosMensuales = command.IngresosMensuales,
-                ProfesionOcupacion = command.ProfesionOcupacion,
+                Linea1 = command.Linea1 ?? "",
+                Linea2 = command.Linea2 ?? "",
+                Provincia = command.Provincia ?? "",
+                Ciudad = command.Ciudad ?? "",
+                DetalleLugar = command.DetalleLugar ?? "",
+                EstadoCivil = command.EstadoCivil ?? "",
+                SituacionLaboral = command.SituacionLaboral ?? "",
+                IngresosMensuales = command.IngresosMensuales ?? "",
+                ProfesionOcupacion = command.ProfesionOcupacion ?? "",
                 PoliticamenteExpuesto = command.PoliticamenteExpuesto
             };
 

@@ -47,6 +47,8 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
         {
             CorreoElectronico = command.CorreoElectronico,
             ProspectoId = command.ProspectoId.ToString(),
+            TokenId = command.TokenId,
+            PinId = command.PinId,
         };
 
         var result = await _prospecto.ActualizarCorreoElectronicoProspectoAsync(request);
@@ -242,12 +244,13 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
 
     public async Task<bool> NuevoProspectoReferido(NuevoProspectoReferidoCommand command)
     {
-        // The store id is sent as a Guid string. The store and seller names go as plain text
-        // alongside it.
+        // The store and seller ids are sent as Guid strings. The store and seller names go as
+        // plain text alongside them.
         var request = new NuevoProspectoReferidoRequest
         {
             NumeroCelular = command.NumeroCelular,
             ComercioId = command.ComercioId.ToString(),
+            VendedorId = command.VendedorId.ToString(),
             NombreComercio = command.NombreComercio,
             NombreVendedor = command.NombreVendedor,
             Pais = command.Pais
@@ -273,7 +276,7 @@ public class ProspectoClienteWrapper : IProspectoClienteWrapper
         var request = new ActualizarNumeroCelularProspectoRequest()
         {
             NumeroCelular = command.NumeroCelular,
-            ProspectoId = command.NumeroCelular.ToString()
+            ProspectoId = command.ProspectoId.ToString()
         };
 
         var result = await _prospecto.ActualizarNumeroCelularProspectoAsync(request);

@@ -86,6 +86,22 @@ public interface ITarjetaClienteWrapper
     Task<bool> ConfirmarRecepcionTarjeta(Guid personaId,string usuarioValvidor);
 
     /// <summary>
+    /// Realiza la acción de registrar que la entrega de la tarjeta del cliente ha fallado.
+    /// </summary>
+    /// <param name="personaId">The <see cref="Guid"/> representando el PersonaId del cliente.</param>
+    /// <param name="usuarioValvidor">Usuario Administrador que realiza la solicitud.</param>
+    /// <returns>True si la entrega fallida de la tarjeta ha sido registrada.</returns>
+    Task<bool> EntregaTarjetaFallida(Guid personaId, string usuarioValvidor);
+
+    /// <summary>
+    /// Realiza la acción de registrar la tarjeta del cliente como perdida durante la entrega.
+    /// </summary>
+    /// <param name="personaId">The <see cref="Guid"/> representando el PersonaId del cliente.</param>
+    /// <param name="usuarioValvidor">Usuario Administrador que realiza la solicitud.</param>
+    /// <returns>True si la tarjeta ha sido registrada como perdida en la entrega.</returns>
+    Task<bool> EntregaTarjetaPerdida(Guid personaId, string usuarioValvidor);
+
+    /// <summary>
     /// Realiza la acción de reemplazar la tarjeta actual del cliente por una nueva.
     /// </summary>
     /// <param name="personaId">The <see cref="Guid"/> representando el PersonaId del cliente.</param>

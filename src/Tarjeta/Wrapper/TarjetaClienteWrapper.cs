@@ -243,13 +243,16 @@ namespace Valvidor.Personas.ClienteGrpc.Tarjeta.Wrapper
             return respuesta.Resultado;
         }
 
-        /// <summary>
-        /// Callers get NotImplementedException when the method is called, not when the task is
-        /// awaited, because this method is not async.
-        /// </summary>
-        public Task<bool> SincronizarTransaccionesTarjeta(Guid personaId)
+        public async Task<bool> SincronizarTransaccionesTarjeta(Guid personaId)
         {
-            throw new NotImplementedException();
+            var sincronizarTransaccionesTarjetaRequest = new SincronizarTransaccionesTarjetaRequest
+            {
+                PersonaId = personaId.ToString()
+            };
+
+            var respuesta = await _tarjeta.SincronizarTransaccionesTarjetaAsync(sincronizarTransaccionesTarjetaRequest);
+
+            return respuesta.Resultado;
         }
 
         public async Task<bool> SuspenderTarjeta(Guid personaId, string usuarioValvidor)
