@@ -6,6 +6,7 @@ using Valvidor.Personas.Simulado;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureEndpointDefaults(e => e.Protocols = HttpProtocols.Http2));
+builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning); // que el log muestre lo del stand-in, como los OTP
 builder.Services.AddGrpc();
 builder.Services.AddSingleton(sp => new Almacen(
     builder.Configuration["ArchivoPersonas"] ?? Path.Combine(AppContext.BaseDirectory, "personas.json"),
