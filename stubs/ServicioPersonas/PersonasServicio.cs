@@ -1,11 +1,11 @@
 // Stand-in del servicio de Personas: ServicioPersonas sobre el almacén en memoria. Cada respuesta se
 // calcula de lo que guardaron las llamadas anteriores y de la solicitud.
 using System.Globalization;
-using System.Text.RegularExpressions;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
+using Valvidor.Personas.ClienteGrpc.Prospecto.Enum;
 
 namespace Valvidor.Personas.Simulado;
 
@@ -236,7 +236,7 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
             var prospecto = almacen.Prospecto(request.ProspectoIdDuplicado).Datos;
             var persona = PorIdentificacion(prospecto.Identificacion != "" ? prospecto.Identificacion : prospecto.IdentificacionIngresada);
             CambiarNumero(persona, prospecto.NumeroCelular);
-            prospecto.EstadoProspecto = nameof(ClienteGrpc.Prospecto.Enum.EstadoProspectoEnum.Sustituido);
+            prospecto.EstadoProspecto = EstadoProspectoEnum.Sustituido.ToString();
             return new ActualizarCelularProspectoDuplicadoResponse { PersonaId = persona.Datos.Id };
         });
 
