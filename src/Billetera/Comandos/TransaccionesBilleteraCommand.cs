@@ -2,7 +2,7 @@ namespace Valvidor.Personas.ClienteGrpc.Billetera.Comandos;
 
 /// <summary>
 /// Shared input for funding, debiting, transferring and denied-transaction calls; each call copies
-/// a different subset of these fields.
+/// all of these fields.
 /// </summary>
 public class TransaccionesBilleteraCommand
 {
