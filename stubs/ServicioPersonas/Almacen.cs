@@ -132,6 +132,12 @@ public class Almacen
     public bool ValidarOtp(string tokenId, string codigo, string destino)
         => _otps.TryGetValue(tokenId, out var otp) && otp.Destino == destino && otp.Codigo == codigo && _otps.Remove(tokenId);
 
+    public void ExigirOtp(string tokenId, string codigo, string destino)
+    {
+        if (!ValidarOtp(tokenId, codigo, destino))
+            throw new RpcException(new Status(StatusCode.PermissionDenied, "Código OTP inválido"));
+    }
+
     public void Log(string mensaje, params object[] valores) => _log.LogInformation(mensaje, valores);
 
     /// <summary>La persona como la responden las consultas: con su producto de crédito y su billetera.</summary>

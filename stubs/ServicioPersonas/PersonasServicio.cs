@@ -15,13 +15,16 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
         => almacen.Con(() => almacen.Vista(almacen.Persona(request.PersonaId)));
 
     public override Task<ObtenerPersonaResponse> ObtenerPersonaPorNumeroCelular(ObtenerPersonaPorNumeroCelularRequest request, ServerCallContext context)
-        => almacen.Con(() => almacen.Vista(almacen.PersonaPor(p => p.NumeroCelular == request.NumeroCelular, $"el número {request.NumeroCelular}")));
+        => almacen.Con(() => almacen.Vista(PorNumeroCelular(request.NumeroCelular)));
 
     public override Task<ObtenerPersonaResponse> ObtenerPersonaPorIdentificacion(ObtenerPersonaPorIdentificacionRequest request, ServerCallContext context)
         => almacen.Con(() => almacen.Vista(PorIdentificacion(request.Identificacion)));
 
     private PersonaGuardada PorIdentificacion(string identificacion)
         => almacen.PersonaPor(p => p.Identificacion == identificacion, $"la identificación {identificacion}");
+
+    private PersonaGuardada PorNumeroCelular(string numeroCelular)
+        => almacen.PersonaPor(p => p.NumeroCelular == numeroCelular, $"el número {numeroCelular}");
 
     public override Task<BuscarPersonaResponse> BuscarPersonaPorQuery(BuscarPersonaPorQueryRequest request, ServerCallContext context)
         => almacen.Con(() => Pagina(almacen.Personas.Values.Select(p => Resumen(p.Datos)).Where(p =>
@@ -86,7 +89,7 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
     public override Task<EnviarOTPLoginResponse> EnviarOTPLogin(EnviarOTPLoginRequest request, ServerCallContext context)
         => almacen.Con(() =>
         {
-            var persona = almacen.PersonaPor(p => p.NumeroCelular == request.NumeroCelular, $"el número {request.NumeroCelular}");
+            var persona = PorNumeroCelular(request.NumeroCelular);
             almacen.Log("Envío de OTP por {Metodo}", request.MetodoEnvio);
             return new EnviarOTPLoginResponse { PersonaId = persona.Datos.Id, PinId = almacen.EmitirOtp(request.NumeroCelular) };
         });
@@ -94,15 +97,9 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
     public override Task<LoginPaginaResponse> LoginConOTP(LoginConOTPRequest request, ServerCallContext context)
         => almacen.Con(() =>
         {
-            ExigirOtp(request.TokenId, request.Pin, request.NumeroCelular);
-            return Sesion<LoginPaginaResponse>(almacen.PersonaPor(p => p.NumeroCelular == request.NumeroCelular, $"el número {request.NumeroCelular}"));
+            almacen.ExigirOtp(request.TokenId, request.Pin, request.NumeroCelular);
+            return Sesion<LoginPaginaResponse>(PorNumeroCelular(request.NumeroCelular));
         });
-
-    private void ExigirOtp(string tokenId, string codigo, string destino)
-    {
-        if (!almacen.ValidarOtp(tokenId, codigo, destino))
-            throw new RpcException(new Status(StatusCode.PermissionDenied, "Código OTP inválido"));
-    }
 
     /// <summary>
     /// LoginPaginaResponse, ActualizarCelularPersonaResponse y ActualizarCorreoElectronicoResponse
@@ -205,7 +202,7 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
         => almacen.Con(() =>
         {
             var persona = almacen.Persona(request.PersonaId);
-            ExigirOtp(request.TokenId, request.Pin, persona.Datos.NumeroCelular);
+            almacen.ExigirOtp(request.TokenId, request.Pin, persona.Datos.NumeroCelular);
             Cambiar(request.PersonaId, p => { p.Datos.CorreoElectronico = request.CorreoNuevo; });
             return Sesion<ActualizarCorreoElectronicoResponse>(persona);
         });
@@ -316,7 +313,7 @@ public class PersonasServicio(Almacen almacen) : ServicioPersonas.ServicioPerson
     public override Task<ValidarPersonaParaCreditoResponse> ValidarPersonaParaCredito(ValidarPersonaParaCreditoRequest request, ServerCallContext context)
         => almacen.Con(() =>
         {
-            var persona = almacen.PersonaPor(p => p.NumeroCelular == request.NumeroCelular, $"el número {request.NumeroCelular}");
+            var persona = PorNumeroCelular(request.NumeroCelular);
             var p = persona.Datos;
             return new ValidarPersonaParaCreditoResponse
             {

@@ -112,9 +112,10 @@ public class ProspectoServicio(Almacen almacen) : ServicioProspecto.ServicioPros
     /// <summary>El correo cambia solo con el token y el código que EnviarOtpValidacionCorreo envió a esa dirección.</summary>
     public override Task<ActualizarCorreoElectronicoProspectoResponse> ActualizarCorreoElectronicoProspecto(ActualizarCorreoElectronicoProspectoRequest request, ServerCallContext context)
         => Actualizar<ActualizarCorreoElectronicoProspectoResponse>(request.ProspectoId, request, _ =>
-            almacen.ValidarOtp(request.TokenId, request.PinId, request.CorreoElectronico)
-                ? EstadoProspectoEnum.CorreoProcesado
-                : throw new RpcException(new Status(StatusCode.PermissionDenied, "Código OTP inválido")));
+        {
+            almacen.ExigirOtp(request.TokenId, request.PinId, request.CorreoElectronico);
+            return EstadoProspectoEnum.CorreoProcesado;
+        });
 
     public override Task<ActualizarDireccionProspectoResponse> ActualizarDireccionProspecto(ActualizarDireccionProspectoRequest request, ServerCallContext context)
         => Actualizar<ActualizarDireccionProspectoResponse>(request.ProspectoId, request, _ => EstadoProspectoEnum.DireccionProcesado);
@@ -178,14 +179,16 @@ public class ProspectoServicio(Almacen almacen) : ServicioProspecto.ServicioPros
     public override Task<ActualizarFotoProspectoResponse> ActualizarFotoPosteriorProspecto(ActualizarFotoProspectoRequest request, ServerCallContext context)
         => almacen.Con(() => Foto(request, p => p.FotoPosteriorUrl = request.UrlFotoWhatsapp));
 
+    private static bool DosCaras(ProspectoResponse p) => p.FotoFrontalUrl != "" && p.FotoPosteriorUrl != "";
+
     /// <summary>Con las dos caras del documento, la entrega de documentos termina.</summary>
     private ActualizarFotoProspectoResponse Foto(ActualizarFotoProspectoRequest request, Action<ProspectoResponse> guardar)
     {
         if (almacen.Prospectos.GetValueOrDefault(request.ProspectoId)?.Datos is not { } p)
             return new ActualizarFotoProspectoResponse { Actualizado = false };
         guardar(p);
-        p.EstadoProspecto = (p.FotoFrontalUrl != "" && p.FotoPosteriorUrl != ""
-            ? EstadoProspectoEnum.ProcesoEntregaDocumentosFinalizado : EstadoProspectoEnum.ProcesoEntregaDocumentosIniciado).ToString();
+        p.EstadoProspecto = (DosCaras(p) ? EstadoProspectoEnum.ProcesoEntregaDocumentosFinalizado
+            : EstadoProspectoEnum.ProcesoEntregaDocumentosIniciado).ToString();
         return new ActualizarFotoProspectoResponse { Actualizado = true };
     }
 
@@ -200,7 +203,7 @@ public class ProspectoServicio(Almacen almacen) : ServicioProspecto.ServicioPros
         => almacen.Con(() =>
         {
             var p = almacen.Prospecto(request.ProspectoId).Datos;
-            var completos = p.FotoFrontalUrl != "" && p.FotoPosteriorUrl != "";
+            var completos = DosCaras(p);
             if (completos)
             {
                 p.Identificacion = p.Identificacion == "" ? p.IdentificacionIngresada : p.Identificacion;
