@@ -1,5 +1,7 @@
+using Grpc.Core;
 using Valvidor.Personas.ClienteGrpc.Persona.DTO;
 using Valvidor.Personas.ClienteGrpc.Persona.Mappings;
+using Valvidor.Personas.ClienteGrpc.Persona.Wrapper;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
@@ -35,5 +37,24 @@ public class MapeoTests
         var idMalo = Persona(0);
         idMalo.Id = "no-es-un-guid";
         Assert.Throws<FormatException>(() => PersonasResponseMapper.Map<PersonaDTO>(idMalo));
+    }
+
+    /// <summary>El servicio responde un producto de crédito sin pagos ni transacciones: esas dos fechas llegan vacías.</summary>
+    private sealed class ProductoSinPagos : ServicioPersonas.ServicioPersonasClient
+    {
+        public override AsyncUnaryCall<ObtenerProductoCreditoResponse> ObtenerProductoCreditoAsync(ObtenerProductoCreditoRequest request,
+            Metadata? headers = null, DateTime? deadline = null, CancellationToken cancellationToken = default)
+            => new(Task.FromResult(new ObtenerProductoCreditoResponse
+            {
+                FechaCreacion = "2026-01-01T00:00:00Z", FechaInicio = "2026-01-01T00:00:00Z", FechaExpiracion = "2027-01-01T00:00:00Z",
+                FechaSiguienteVencimiento = "2026-02-01T00:00:00Z", FechaUltimoPago = "", FechaUltimaTransaccion = "",
+            }), Task.FromResult(new Metadata()), () => Status.DefaultSuccess, () => [], () => { });
+    }
+
+    [Fact]
+    public async Task ProductoDeCreditoSinPagosNiTransacciones_DejaEsasFechasSinAsignar()
+    {
+        var producto = await new PersonasClienteWrapper(new ProductoSinPagos()).ObtenerProductoCredito(Guid.NewGuid());
+        Assert.Equal((DateTime.MinValue, DateTime.MinValue), (producto.FechaUltimoPago, producto.FechaUltimaTransaccion));
     }
 }

@@ -5,7 +5,8 @@ public class ProductosCreditoDTO
 {
     /// <summary>
     /// Every member is required; the DateTime fields are non-nullable, so an unset date cannot be
-    /// expressed as null.
+    /// expressed as null: with no payment or transaction yet, FechaUltimoPago and
+    /// FechaUltimaTransaccion are DateTime.MinValue.
     /// </summary>
     public required string IdentificadorId { get; set; }
 

@@ -332,10 +332,11 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
                 PersonaId = personaId.ToString()
             });
 
-            // Every date field goes through DateTime.Parse with the current culture. An empty or
-            // unparseable string from the server throws FormatException, so one missing date, such
-            // as no last payment yet, fails the whole read. The double-to-decimal casts for Cupo
-            // and CupoDisponible throw OverflowException if the server sends NaN or infinity.
+            // Every date field goes through DateTime.Parse with the current culture. With no payment
+            // or transaction yet the server sends those two dates empty, and they stay unset
+            // (DateTime.MinValue); any other empty or unparseable string throws FormatException.
+            // The double-to-decimal casts for Cupo and CupoDisponible throw OverflowException if
+            // the server sends NaN or infinity.
             return new ProductosCreditoDTO()
             {
                 Nombre = response.Nombre,
@@ -347,8 +348,8 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
                 FechaExpiracion = DateTime.Parse(response.FechaExpiracion),
                 FechaInicio = DateTime.Parse(response.FechaInicio),
                 FechaSiguienteVencimiento = DateTime.Parse(response.FechaSiguienteVencimiento),
-                FechaUltimaTransaccion = DateTime.Parse(response.FechaUltimaTransaccion),
-                FechaUltimoPago = DateTime.Parse(response.FechaUltimoPago),
+                FechaUltimaTransaccion = response.FechaUltimaTransaccion == "" ? DateTime.MinValue : DateTime.Parse(response.FechaUltimaTransaccion),
+                FechaUltimoPago = response.FechaUltimoPago == "" ? DateTime.MinValue : DateTime.Parse(response.FechaUltimoPago),
                 IdentificadorId = response.IdentificadorId,
                 PermiteCreditos = response.PermiteCreditos,
                 TipoProducto = response.TipoProducto.ToString(),
