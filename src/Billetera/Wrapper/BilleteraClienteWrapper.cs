@@ -99,8 +99,7 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
         var response = await _billetera.ConsultarTransaccionesBilleteraAsync(request);
         // The generic argument plays no part in choosing the overload; the compiler picks it from
         // the response type, and T only has to be supplied.
-        var resultado = BilleteraResponseMapper.Map<ConsultarTransaccionesBilleteraDTO>(response);
-        return resultado;
+        return BilleteraResponseMapper.Map<ConsultarTransaccionesBilleteraDTO>(response);
     }
 
     public async Task<bool> DebitarFondos(TransaccionesBilleteraCommand command, string origen)
@@ -184,8 +183,7 @@ public class BilleteraClienteWrapper : IBilleteraClienteWrapper
         };
 
         var response = await _billetera.ObtenerBilleteraAsync(request);
-        var resultado = BilleteraResponseMapper.Map<BilleteraDTO>(response);
-        return resultado;
+        return BilleteraResponseMapper.Map<BilleteraDTO>(response);
     }
 
     public async Task<bool> ObtenerTransaccionAgregarFondosBilletera(ObtenerTransaccionAgregarFondosBilleteraCommand

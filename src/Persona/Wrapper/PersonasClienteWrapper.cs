@@ -31,18 +31,18 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
             // Cupo goes over the wire as a protobuf double, so the decimal is narrowed. Values
             // beyond about 15 to 17 significant digits lose precision. For example,
             // 1234567890.123456789m does not arrive exactly.
-            var personaPC = new ActualizarCategoriaPersonaRequest()
+            var request = new ActualizarCategoriaPersonaRequest()
             {
                 PersonaId = command.PersonaId.ToString(),
                 Categoria = command.Categoria,
                 UsuarioValvidor = command.UsuarioValvidor,
                 Cupo = (double)command.Cupo,
             };
-            return (await _persona.ActualizarCategoriaPersonaAsync(personaPC)).Resultado;
+            return (await _persona.ActualizarCategoriaPersonaAsync(request)).Resultado;
         }
         public async Task<bool> ActualizarDireccionPersona(ActualizarDireccionCommand command)
         {
-            var personaPC = new ActualizarDireccionPersonaRequest()
+            var request = new ActualizarDireccionPersonaRequest()
             {
                 Ciudad = command.Ciudad,
                 CodigoZip = command.CodigoZip,
@@ -55,7 +55,7 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
                 PersonaId = command.PersonaId.ToString(),
                 Provincia = command.Provincia,
             };
-            return (await _persona.ActualizarDireccionPersonaAsync(personaPC)).Resultado;
+            return (await _persona.ActualizarDireccionPersonaAsync(request)).Resultado;
         }
 
         /// <summary>
@@ -72,13 +72,13 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 
         public async Task<bool> ActualizarParametrosProductoCredito(ActualizarParametrosProductoCreditoCommand command)
         {
-            var personaPC = new ActualizarParametrosProductoCreditoRequest()
+            var request = new ActualizarParametrosProductoCreditoRequest()
             {
                 PermiteCreditos = command.PermiteCreditos,
                 PersonaId = command.PersonaId.ToString(),
                 UsuarioValvidor = command.UsuarioValvidor,
             };
-            return (await _persona.ActualizarParametrosProductoCreditoAsync(personaPC)).Resultado;
+            return (await _persona.ActualizarParametrosProductoCreditoAsync(request)).Resultado;
         }
 
         public async Task<bool> ActualizarUltimoReporteAPCAPC(ActualizarUltimoReporteAPCCommand command)
@@ -184,12 +184,12 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 
         public async Task<List<BuscarPersonaDTO>> BuscarPersonaPorQuery(string query, int offset, int limit)
         {
-            return PersonasResponseMapper.Map<BuscarPersonaDTO>((await _persona.BuscarPersonaPorQueryAsync(new BuscarPersonaPorQueryRequest()
+            return PersonasResponseMapper.Map<BuscarPersonaDTO>(await _persona.BuscarPersonaPorQueryAsync(new BuscarPersonaPorQueryRequest()
             {
                 Limit = limit,
                 Offset = offset,
                 Query = query,
-            })));
+            }));
         }
 
         public async Task<string> CrearProductoCredito(Guid personaId)
@@ -390,13 +390,13 @@ namespace Valvidor.Personas.ClienteGrpc.Persona.Wrapper
 
         public async Task<bool> DesactivarProductoCredito(Guid personaId, string usuarioValvidor, string comentario)
         {
-            var desactivarProductoCredito = new DesactivarProductoCreditoRequest()
+            var desactivarProductoCreditoRequest = new DesactivarProductoCreditoRequest()
             {
                 PersonaId = personaId.ToString(),
                 UsuarioValvidor = usuarioValvidor,
                 Comentario = comentario,
             };
-            return (await _persona.DesactivarProductoCreditoAsync(desactivarProductoCredito)).Resultado;
+            return (await _persona.DesactivarProductoCreditoAsync(desactivarProductoCreditoRequest)).Resultado;
         }
 
         public async Task<string> ObtenerUrlValidacion(string identificacion)
