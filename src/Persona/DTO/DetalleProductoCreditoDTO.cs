@@ -1,6 +1,6 @@
 namespace Valvidor.Personas.ClienteGrpc.Persona.DTO;
 
-// Objeto que contiene la información de los productos de crdito de una persona
+// Objeto que contiene la información de los productos de crédito de una persona
 public class DetalleProductoCreditoDTO
 {
     /// <summary>
