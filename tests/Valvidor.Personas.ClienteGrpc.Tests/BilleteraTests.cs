@@ -4,7 +4,7 @@ using static Valvidor.Personas.ClienteGrpc.Tests.ServicioSimulado;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Abrir y leer una billetera, dirección de entrega y mensajes (trabajos 19 y 21).</summary>
+/// <summary>Abrir y leer una billetera, dirección de entrega y mensajes.</summary>
 public class BilleteraTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     [Fact]

@@ -3,7 +3,7 @@ using static Valvidor.Personas.ClienteGrpc.Tests.ServicioSimulado;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Movimientos de fondos (trabajo 20): la tarjeta de una persona se identifica con su id.</summary>
+/// <summary>Movimientos de fondos: la tarjeta de una persona se identifica con su id.</summary>
 public class FondosTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     private static TransaccionesBilleteraCommand Transaccion(decimal importe, string tarjetaId = "", string numero = "") => new()

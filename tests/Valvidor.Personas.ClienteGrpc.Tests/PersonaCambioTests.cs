@@ -4,7 +4,7 @@ using static Valvidor.Personas.ClienteGrpc.Tests.ServicioSimulado;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Cambios de los datos de una persona, crédito, validaciones y APC (trabajos 14 a 18).</summary>
+/// <summary>Cambios de los datos de una persona, crédito, validaciones y APC.</summary>
 public class PersonaCambioTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     [Fact]

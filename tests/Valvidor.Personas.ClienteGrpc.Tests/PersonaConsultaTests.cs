@@ -5,7 +5,7 @@ using static Valvidor.Personas.ClienteGrpc.Tests.ServicioSimulado;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Consultas de personas, búsqueda, login y pregunta de seguridad (trabajos 2, 10 a 13).</summary>
+/// <summary>Consultas de personas, búsqueda, login y pregunta de seguridad.</summary>
 public class PersonaConsultaTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     [Fact]

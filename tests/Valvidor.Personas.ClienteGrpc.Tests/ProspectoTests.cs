@@ -4,7 +4,7 @@ using Valvidor.Personas.ClienteGrpc.Prospecto.DTO;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Enrolamiento de prospectos (trabajos 3 a 9); cada prueba crea su propio prospecto.</summary>
+/// <summary>Enrolamiento de prospectos; cada prueba crea su propio prospecto.</summary>
 public class ProspectoTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     private static string NumeroNuevo() => "+5076" + Random.Shared.Next(1_000_000, 9_999_999);

@@ -4,7 +4,7 @@ using static Valvidor.Personas.ClienteGrpc.Tests.ServicioSimulado;
 
 namespace Valvidor.Personas.ClienteGrpc.Tests;
 
-/// <summary>Tarjeta (trabajos 22 a 26); cada prueba empieza con una tarjeta nueva de Luis.</summary>
+/// <summary>Ciclo de vida, entrega, bloqueo y PIN de la tarjeta; cada prueba empieza con una tarjeta nueva de Luis.</summary>
 public class TarjetaTests(ServicioSimulado servicio) : IClassFixture<ServicioSimulado>
 {
     private async Task<TarjetaDTO> TarjetaNueva()
