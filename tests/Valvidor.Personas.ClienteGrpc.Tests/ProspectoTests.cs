@@ -77,9 +77,9 @@ public class ProspectoTests(ServicioSimulado servicio) : IClassFixture<ServicioS
 
         // Un reenvío con el token del primer envío manda otro código bajo el mismo token.
         var tokenId = await servicio.Prospectos.EnviarOtpValidacionCorreo(new EnviarOtpValidacionCorreoCommand { ProspectoId = id, CorreoElectronico = correo });
-        var primerCodigo = servicio.CodigoOtp(tokenId);
+        servicio.CodigoOtp(tokenId);
         Assert.Equal(tokenId, await servicio.Prospectos.EnviarOtpValidacionCorreo(new EnviarOtpValidacionCorreoCommand { ProspectoId = id, CorreoElectronico = correo, TokenId = tokenId }));
-        var codigo = servicio.CodigoOtp(tokenId);
+        var codigo = servicio.CodigoOtp(tokenId, envio: 2);
         var correoConCodigo = (string pin) => servicio.Prospectos.ActualizarCorreoElectronicoProspecto(new ActualizarCorreoElectronicoProspectoCommand
         {
             ProspectoId = id, CorreoElectronico = correo, TokenId = tokenId, PinId = pin

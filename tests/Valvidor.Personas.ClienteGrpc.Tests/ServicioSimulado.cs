@@ -58,12 +58,15 @@ public sealed class ServicioSimulado : IDisposable
     public IBilleteraClienteWrapper Billeteras => _scope.ServiceProvider.GetRequiredService<IBilleteraClienteWrapper>();
     public ITarjetaClienteWrapper Tarjetas => _scope.ServiceProvider.GetRequiredService<ITarjetaClienteWrapper>();
 
-    /// <summary>El código que el stand-in escribió en su log para el token (su log hace de SMS y de correo).</summary>
-    public string CodigoOtp(string tokenId)
+    /// <summary>
+    /// El código del envío número <paramref name="envio"/> que el stand-in escribió en su log para el
+    /// token (su log hace de SMS y de correo); espera a que esa línea llegue.
+    /// </summary>
+    public string CodigoOtp(string tokenId, int envio = 1)
     {
         for (var intento = 0; intento < 50; intento++, Thread.Sleep(100))
             lock (_log)
-                if (_log.Select(l => Regex.Match(l, $@"OTP {Regex.Escape(tokenId)} para .*: (\d{{6}})")).LastOrDefault(m => m.Success) is { } m)
+                if (_log.Select(l => Regex.Match(l, $@"OTP {Regex.Escape(tokenId)} para .*: (\d{{6}})")).Where(m => m.Success).ElementAtOrDefault(envio - 1) is { } m)
                     return m.Groups[1].Value;
         throw new InvalidOperationException($"No hay código OTP para {tokenId}");
     }
